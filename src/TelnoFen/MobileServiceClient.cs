@@ -5,6 +5,7 @@ namespace ZensaVia.TelnoFen {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class MobileServiceClient : System.ServiceModel.ClientBase<IMobileService>, IMobileService {
         
+#if NETFRAMEWORK
         public MobileServiceClient() {
         }
         
@@ -19,6 +20,7 @@ namespace ZensaVia.TelnoFen {
         public MobileServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public MobileServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {

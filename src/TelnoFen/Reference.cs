@@ -910,4 +910,1528 @@ namespace ZensaVia.TelnoFen {
             }
         }
     }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Authenticate", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Authenticate : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserID {
+            get {
+                return this.UserIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserIDField, value) != true)) {
+                    this.UserIDField = value;
+                    this.RaisePropertyChanged("UserID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Search", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Search : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.Client[] ClientField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.Contact[] ContactField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.Corporate[] CorporateField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.Client[] Client {
+            get {
+                return this.ClientField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientField, value) != true)) {
+                    this.ClientField = value;
+                    this.RaisePropertyChanged("Client");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.Contact[] Contact {
+            get {
+                return this.ContactField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactField, value) != true)) {
+                    this.ContactField = value;
+                    this.RaisePropertyChanged("Contact");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.Corporate[] Corporate {
+            get {
+                return this.CorporateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorporateField, value) != true)) {
+                    this.CorporateField = value;
+                    this.RaisePropertyChanged("Corporate");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Contact", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Contact : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CompanyNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MobPhnField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactID {
+            get {
+                return this.ContactIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactIDField, value) != true)) {
+                    this.ContactIDField = value;
+                    this.RaisePropertyChanged("ContactID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactName {
+            get {
+                return this.ContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true)) {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CompanyName {
+            get {
+                return this.CompanyNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CompanyNameField, value) != true)) {
+                    this.CompanyNameField = value;
+                    this.RaisePropertyChanged("CompanyName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobPhn {
+            get {
+                return this.MobPhnField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MobPhnField, value) != true)) {
+                    this.MobPhnField = value;
+                    this.RaisePropertyChanged("MobPhn");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Corporate", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Corporate : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CorporateIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CorporateNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CorporateID {
+            get {
+                return this.CorporateIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorporateIDField, value) != true)) {
+                    this.CorporateIDField = value;
+                    this.RaisePropertyChanged("CorporateID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CorporateName {
+            get {
+                return this.CorporateNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CorporateNameField, value) != true)) {
+                    this.CorporateNameField = value;
+                    this.RaisePropertyChanged("CorporateName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Client", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Client : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientID {
+            get {
+                return this.ClientIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientIDField, value) != true)) {
+                    this.ClientIDField = value;
+                    this.RaisePropertyChanged("ClientID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientName {
+            get {
+                return this.ClientNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientNameField, value) != true)) {
+                    this.ClientNameField = value;
+                    this.RaisePropertyChanged("ClientName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Relationship", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Relationship : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RelationField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Relation {
+            get {
+                return this.RelationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RelationField, value) != true)) {
+                    this.RelationField = value;
+                    this.RaisePropertyChanged("Relation");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ContactListHeader", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ContactListHeader : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactListIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactListNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactListID {
+            get {
+                return this.ContactListIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactListIDField, value) != true)) {
+                    this.ContactListIDField = value;
+                    this.RaisePropertyChanged("ContactListID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactListName {
+            get {
+                return this.ContactListNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactListNameField, value) != true)) {
+                    this.ContactListNameField = value;
+                    this.RaisePropertyChanged("ContactListName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ContactListDetail", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ContactListDetail : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MobPhnField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EmailField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactID {
+            get {
+                return this.ContactIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactIDField, value) != true)) {
+                    this.ContactIDField = value;
+                    this.RaisePropertyChanged("ContactID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactName {
+            get {
+                return this.ContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true)) {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MobPhn {
+            get {
+                return this.MobPhnField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MobPhnField, value) != true)) {
+                    this.MobPhnField = value;
+                    this.RaisePropertyChanged("MobPhn");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Email {
+            get {
+                return this.EmailField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EmailField, value) != true)) {
+                    this.EmailField = value;
+                    this.RaisePropertyChanged("Email");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ActionListHeader", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ActionListHeader : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActionListIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActionListNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActionListID {
+            get {
+                return this.ActionListIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActionListIDField, value) != true)) {
+                    this.ActionListIDField = value;
+                    this.RaisePropertyChanged("ActionListID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActionListName {
+            get {
+                return this.ActionListNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActionListNameField, value) != true)) {
+                    this.ActionListNameField = value;
+                    this.RaisePropertyChanged("ActionListName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ActionListDetail", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ActionListDetail : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActionListIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactIDField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActionListID {
+            get {
+                return this.ActionListIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActionListIDField, value) != true)) {
+                    this.ActionListIDField = value;
+                    this.RaisePropertyChanged("ActionListID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactID {
+            get {
+                return this.ContactIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactIDField, value) != true)) {
+                    this.ContactIDField = value;
+                    this.RaisePropertyChanged("ContactID");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="MandatedContact", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class MandatedContact : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactID {
+            get {
+                return this.ContactIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactIDField, value) != true)) {
+                    this.ContactIDField = value;
+                    this.RaisePropertyChanged("ContactID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactName {
+            get {
+                return this.ContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true)) {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ClientContactServicePeriod", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ClientContactServicePeriod : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FromDateField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EndDateField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.ActivityType[] ActivityTypeField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string FromDate {
+            get {
+                return this.FromDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FromDateField, value) != true)) {
+                    this.FromDateField = value;
+                    this.RaisePropertyChanged("FromDate");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string EndDate {
+            get {
+                return this.EndDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EndDateField, value) != true)) {
+                    this.EndDateField = value;
+                    this.RaisePropertyChanged("EndDate");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.ActivityType[] ActivityType {
+            get {
+                return this.ActivityTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityTypeField, value) != true)) {
+                    this.ActivityTypeField = value;
+                    this.RaisePropertyChanged("ActivityType");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ClientContactService", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ClientContactService : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityDateField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityID {
+            get {
+                return this.ActivityIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityIDField, value) != true)) {
+                    this.ActivityIDField = value;
+                    this.RaisePropertyChanged("ActivityID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityName {
+            get {
+                return this.ActivityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityNameField, value) != true)) {
+                    this.ActivityNameField = value;
+                    this.RaisePropertyChanged("ActivityName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityDate {
+            get {
+                return this.ActivityDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityDateField, value) != true)) {
+                    this.ActivityDateField = value;
+                    this.RaisePropertyChanged("ActivityDate");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ActivityType", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ActivityType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CountField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityID {
+            get {
+                return this.ActivityIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityIDField, value) != true)) {
+                    this.ActivityIDField = value;
+                    this.RaisePropertyChanged("ActivityID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityName {
+            get {
+                return this.ActivityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityNameField, value) != true)) {
+                    this.ActivityNameField = value;
+                    this.RaisePropertyChanged("ActivityName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Count {
+            get {
+                return this.CountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CountField, value) != true)) {
+                    this.CountField = value;
+                    this.RaisePropertyChanged("Count");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ActivityHistory1", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ActivityHistory1 : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityDateField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ContactNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityName {
+            get {
+                return this.ActivityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityNameField, value) != true)) {
+                    this.ActivityNameField = value;
+                    this.RaisePropertyChanged("ActivityName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityDate {
+            get {
+                return this.ActivityDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityDateField, value) != true)) {
+                    this.ActivityDateField = value;
+                    this.RaisePropertyChanged("ActivityDate");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ContactName {
+            get {
+                return this.ContactNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true)) {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="CountPendingActivities", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class CountPendingActivities : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PendingCountField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityName {
+            get {
+                return this.ActivityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityNameField, value) != true)) {
+                    this.ActivityNameField = value;
+                    this.RaisePropertyChanged("ActivityName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PendingCount {
+            get {
+                return this.PendingCountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PendingCountField, value) != true)) {
+                    this.PendingCountField = value;
+                    this.RaisePropertyChanged("PendingCount");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="DashboardCount", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class DashboardCount : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MeetingCountField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string OpenCallsCountField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.CountPendingActivities[] CountPendingActivitiesField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string MeetingCount {
+            get {
+                return this.MeetingCountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MeetingCountField, value) != true)) {
+                    this.MeetingCountField = value;
+                    this.RaisePropertyChanged("MeetingCount");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string OpenCallsCount {
+            get {
+                return this.OpenCallsCountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OpenCallsCountField, value) != true)) {
+                    this.OpenCallsCountField = value;
+                    this.RaisePropertyChanged("OpenCallsCount");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.CountPendingActivities[] CountPendingActivities {
+            get {
+                return this.CountPendingActivitiesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CountPendingActivitiesField, value) != true)) {
+                    this.CountPendingActivitiesField = value;
+                    this.RaisePropertyChanged("CountPendingActivities");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="MeetingDetail", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class MeetingDetail : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string[] AttendeesField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IDField, value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] Attendees {
+            get {
+                return this.AttendeesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AttendeesField, value) != true)) {
+                    this.AttendeesField = value;
+                    this.RaisePropertyChanged("Attendees");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="LogActMobile", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class LogActMobile : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.Activity[] ActivityField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ZensaVia.TelnoFen.User[] UserField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.Activity[] Activity {
+            get {
+                return this.ActivityField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityField, value) != true)) {
+                    this.ActivityField = value;
+                    this.RaisePropertyChanged("Activity");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public ZensaVia.TelnoFen.User[] User {
+            get {
+                return this.UserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserField, value) != true)) {
+                    this.UserField = value;
+                    this.RaisePropertyChanged("User");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="Activity", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class Activity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ActivityNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityID {
+            get {
+                return this.ActivityIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityIDField, value) != true)) {
+                    this.ActivityIDField = value;
+                    this.RaisePropertyChanged("ActivityID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ActivityName {
+            get {
+                return this.ActivityNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ActivityNameField, value) != true)) {
+                    this.ActivityNameField = value;
+                    this.RaisePropertyChanged("ActivityName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class User : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UserNameField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserID {
+            get {
+                return this.UserIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserIDField, value) != true)) {
+                    this.UserIDField = value;
+                    this.RaisePropertyChanged("UserID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName {
+            get {
+                return this.UserNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserNameField, value) != true)) {
+                    this.UserNameField = value;
+                    this.RaisePropertyChanged("UserName");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="AutoCompleteData", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class AutoCompleteData : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TypeField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IDField, value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TypeField, value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="ClientRevenue", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class ClientRevenue : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PeriodField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string RevenueField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientID {
+            get {
+                return this.ClientIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientIDField, value) != true)) {
+                    this.ClientIDField = value;
+                    this.RaisePropertyChanged("ClientID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientName {
+            get {
+                return this.ClientNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientNameField, value) != true)) {
+                    this.ClientNameField = value;
+                    this.RaisePropertyChanged("ClientName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Period {
+            get {
+                return this.PeriodField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PeriodField, value) != true)) {
+                    this.PeriodField = value;
+                    this.RaisePropertyChanged("Period");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Revenue {
+            get {
+                return this.RevenueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RevenueField, value) != true)) {
+                    this.RevenueField = value;
+                    this.RaisePropertyChanged("Revenue");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="InactiveClientDrilldown", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class InactiveClientDrilldown : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ClientNameField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LastActivityField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientID {
+            get {
+                return this.ClientIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientIDField, value) != true)) {
+                    this.ClientIDField = value;
+                    this.RaisePropertyChanged("ClientID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientName {
+            get {
+                return this.ClientNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientNameField, value) != true)) {
+                    this.ClientNameField = value;
+                    this.RaisePropertyChanged("ClientName");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string LastActivity {
+            get {
+                return this.LastActivityField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LastActivityField, value) != true)) {
+                    this.LastActivityField = value;
+                    this.RaisePropertyChanged("LastActivity");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Name="OpenCallsDetail", Namespace="http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO")]
+    [global::System.SerializableAttribute()]
+    public class OpenCallsDetail : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        [global::System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CallIDField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PhnNoField;
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CallTimeField;
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CallID {
+            get {
+                return this.CallIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CallIDField, value) != true)) {
+                    this.CallIDField = value;
+                    this.RaisePropertyChanged("CallID");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PhnNo {
+            get {
+                return this.PhnNoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PhnNoField, value) != true)) {
+                    this.PhnNoField = value;
+                    this.RaisePropertyChanged("PhnNo");
+                }
+            }
+        }
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string CallTime {
+            get {
+                return this.CallTimeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CallTimeField, value) != true)) {
+                    this.CallTimeField = value;
+                    this.RaisePropertyChanged("CallTime");
+                }
+            }
+        }
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
 }
