@@ -82,7 +82,7 @@ namespace MobileService {
         public NoTouchDrillDown[] GetNoTouchDrillDown(string Type, string age, string UserName, string Password, string Domain) =>
             InBucket(age).Select(c => new NoTouchDrillDown { ContactID = c.ID, ContactName = c.Name, CompanyName = ClientName(c.Client), MobPhn = c.Phone, LastContact = Date(c.Days) }).ToArray();
         public NoTouchDrillDown[] GetActivityDrillDown(string OrderID, string UserName, string Password, string Domain) =>
-            Log.Where(l => l.Pending && l.Type == OrderID).GroupBy(l => ContactBy(l.Contact)).Select(g => new NoTouchDrillDown {
+            Pending(OrderID).GroupBy(l => ContactBy(l.Contact)).Select(g => new NoTouchDrillDown {
                 Activityname = TypeName(OrderID), ContactID = g.Key.ID, ContactName = g.Key.Name, CompanyName = ClientName(g.Key.Client), PendingCount = g.Count().ToString() }).ToArray();
         public InactiveClientDrilldown[] GetInactiveClientDrillDown(string Ageing, string UserName, string Password, string Domain) =>
             Clients.Select(c => (c.ID, c.Name, Days: EntriesOf(c.ID).First().Days)).Where(c => Bucket(c.Days) == Ageing)
@@ -172,8 +172,8 @@ namespace MobileService {
         public ClientContactService[] ContactServiceDetail(string ContactID, string startIndex, string endIndex, string UserName, string Pwd, string Domain) => Detail(ContactID, startIndex, endIndex);
 
         public DashboardCount GetDashboardCounts(string UserName, string Password, string Domain) => new DashboardCount {
-            MeetingCount = Meetings.Length.ToString(), OpenCallsCount = calls.Count.ToString(),
-            CountPendingActivities = Types.Select(t => new CountPendingActivities { ActivityName = t.Name, PendingCount = Log.Count(l => l.Pending && l.Type == t.ID).ToString() }).ToArray() };
+            MeetingCount = GetMeetingCount(UserName, Password, Domain), OpenCallsCount = GetOpenCallsCount(UserName, Password, Domain),
+            CountPendingActivities = Types.Select(t => new CountPendingActivities { ActivityName = t.Name, PendingCount = Pending(t.ID).Count().ToString() }).ToArray() };
 
         static string Date(int days) => DateTime.Today.AddDays(-days).ToString("yyyy-MM-dd");
         static string Bucket(int days) => days <= 30 ? "0-30" : days <= 60 ? "31-60" : days <= 90 ? "61-90" : "90+";
@@ -187,6 +187,7 @@ namespace MobileService {
         static string TypeName(string id) => Types.First(t => t.ID == id).Name;
         static Person ContactBy(string id) => Contacts.First(c => c.ID == id);
         static IEnumerable<Person> InBucket(string bucket) => Contacts.Where(c => Bucket(c.Days) == bucket);
+        static IEnumerable<Entry> Pending(string type) => Log.Where(l => l.Pending && l.Type == type);
         static IEnumerable<Entry> EntriesOf(string id) => Log.Where(l => l.Contact == id || ContactBy(l.Contact).Client == id).OrderBy(l => l.Days);
 
         static IEnumerable<Item> Find(string type, string year, string user, string corporate, string sector) =>
