@@ -3,6 +3,7 @@
 // are days before today, so the answers don't drift.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -118,7 +119,7 @@ namespace MobileService {
             Activity = Types.Select(t => new Activity { ActivityID = t.ID, ActivityName = t.Name }).ToArray(),
             User = new[] { new User { UserID = Account.ID, UserName = Account.Name } } };
         public bool SaveLogActivity(Stream data) => Keep(data);
-        public string GetLastSync(string UserName, string Password, string Domain) => lastSync?.ToString("yyyy-MM-dd HH:mm:ss") ?? "";
+        public string GetLastSync(string UserName, string Password, string Domain) => lastSync?.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) ?? "";
         public ActivityHistory1[] RecentActivities(string UserName, string Password, string Domain, string StartIndex) =>
             Log.OrderBy(l => l.Days).Skip(int.Parse(StartIndex)).Take(10)
                 .Select(l => new ActivityHistory1 { ActivityName = TypeName(l.Type), ActivityDate = Date(l.Days), ContactName = ContactBy(l.Contact).Name }).ToArray();
@@ -161,7 +162,7 @@ namespace MobileService {
         public ClientRevenue[] GetRevenueClientStats(string UserName, string Password, string Domain) => Clients.Select(c => new ClientRevenue {
             ClientID = c.ID, ClientName = c.Name, Period = "Total", Revenue = Revenue.Where(r => r.Client == c.ID).Sum(r => r.Amount).ToString() }).ToArray();
         public ClientRevenue[] GetClientRevenue(string ClientID, string ViewType, string UserName, string Password, string Domain) => Revenue.Where(r => r.Client == ClientID)
-            .GroupBy(r => DateTime.Today.AddMonths(-r.Months).ToString(ViewType == "Yearly" ? "yyyy" : "yyyy-MM")).Select(g => new ClientRevenue {
+            .GroupBy(r => DateTime.Today.AddMonths(-r.Months).ToString(ViewType == "Yearly" ? "yyyy" : "yyyy-MM", CultureInfo.InvariantCulture)).Select(g => new ClientRevenue {
                 ClientID = ClientID, ClientName = ClientName(ClientID), Period = g.Key, Revenue = g.Sum(r => r.Amount).ToString() }).ToArray();
 
         public ClientContactServicePeriod ClientServiceSummary(string FromDate, string EndDate, string ClientID, string UserName, string Pwd, string Domain) => Summary(FromDate, EndDate, ClientID);
@@ -175,7 +176,7 @@ namespace MobileService {
             MeetingCount = GetMeetingCount(UserName, Password, Domain), OpenCallsCount = GetOpenCallsCount(UserName, Password, Domain),
             CountPendingActivities = Types.Select(t => new CountPendingActivities { ActivityName = t.Name, PendingCount = Pending(t.ID).Count().ToString() }).ToArray() };
 
-        static string Date(int days) => DateTime.Today.AddDays(-days).ToString("yyyy-MM-dd");
+        static string Date(int days) => DateTime.Today.AddDays(-days).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
         static string Bucket(int days) => days <= 30 ? "0-30" : days <= 60 ? "31-60" : days <= 90 ? "61-90" : "90+";
         static bool Has(string name, string part) => name.IndexOf(part ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
         static bool Starts(string name, string part) => name.StartsWith(part ?? "", StringComparison.OrdinalIgnoreCase);

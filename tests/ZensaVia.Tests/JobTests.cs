@@ -14,7 +14,7 @@ namespace ZensaVia.Tests {
 
         public JobTests(StandIn standIn) { client = standIn.Client(); }
 
-        static string Day(int daysAgo) => DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd");
+        static string Day(int daysAgo) => DateTime.Today.AddDays(-daysAgo).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
         [Fact]
         public void SignIn() {
@@ -91,11 +91,17 @@ namespace ZensaVia.Tests {
             Assert.Equal(new[] { "Call", "Meeting", "Email" }, types.Activity.Select(a => a.ActivityName));
             Assert.Equal(UserName, types.User.Single().UserName);
             Assert.True(client.SaveLogActivity(Payload("A1;C1;called back")));
-            var sync = DateTime.ParseExact(client.GetLastSync(UserName, Password, Domain), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-            Assert.InRange(sync, DateTime.Now.AddMinutes(-1), DateTime.Now);
-            var recent = client.RecentActivities(UserName, Password, Domain, "0").Select(a => a.ActivityDate).ToArray();
-            Assert.Equal(recent.OrderByDescending(d => d), recent);
-            Assert.Equal(recent[5], client.RecentActivities(UserName, Password, Domain, "5")[0].ActivityDate);
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("th-TH");
+            try {
+                var sync = DateTime.ParseExact(client.GetLastSync(UserName, Password, Domain), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                Assert.InRange(sync, DateTime.Now.AddMinutes(-1), DateTime.Now);
+                var recent = client.RecentActivities(UserName, Password, Domain, "0").Select(a => a.ActivityDate).ToArray();
+                Assert.Equal(recent.OrderByDescending(d => d), recent);
+                Assert.Equal(Day(1), recent[0]);
+                Assert.Equal(recent[5], client.RecentActivities(UserName, Password, Domain, "5")[0].ActivityDate);
+            } finally {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
         }
 
         [Fact]
@@ -137,7 +143,7 @@ namespace ZensaVia.Tests {
             var total = client.GetRevenueClientStats(UserName, Password, Domain).Single(r => r.ClientID == "CL1");
             Assert.Equal(("Total", "300"), (total.Period, total.Revenue));
             var monthly = client.GetClientRevenue("CL1", "Monthly", UserName, Password, Domain);
-            Assert.Equal((3, DateTime.Today.ToString("yyyy-MM")), (monthly.Length, monthly[0].Period));
+            Assert.Equal((3, DateTime.Today.ToString("yyyy-MM", CultureInfo.InvariantCulture)), (monthly.Length, monthly[0].Period));
             Assert.Equal(300, client.GetClientRevenue("CL1", "Yearly", UserName, Password, Domain).Sum(r => int.Parse(r.Revenue)));
         }
 
