@@ -36,6 +36,7 @@ namespace ZensaVia.TelnoFen {
         private ZensaVia.TelnoFen.NameValuePair[] SectorField;
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private ZensaVia.TelnoFen.NameValuePair[] UserField;
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         /// <summary>
         /// ExtensionData is hidden from property grids by Browsable(false), but it is public.
@@ -253,6 +254,7 @@ namespace ZensaVia.TelnoFen {
         // Backing delegate for PropertyChanged. It is replaced as a whole on each subscribe or
         // unsubscribe and never modified in place, which is what makes the snapshot in
         // RaisePropertyChanged valid.
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -348,9 +350,10 @@ namespace ZensaVia.TelnoFen {
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.Generic.KeyValuePair<string, string>[] NotouchPerField;
         /// <summary>
-        /// Serialized with no attribute excluding it, so binary serialization would try to include
-        /// subscribers. Other contracts share the same layout.
+        /// NonSerialized keeps subscribers out of binary serialization, as it does for the extension
+        /// data. Other contracts share the same layout.
         /// </summary>
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -464,6 +467,7 @@ namespace ZensaVia.TelnoFen {
         private string ReadOnField;
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SourceField;
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -663,6 +667,7 @@ namespace ZensaVia.TelnoFen {
         private string ReadCountField;
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TotalCountField;
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -785,6 +790,7 @@ namespace ZensaVia.TelnoFen {
         private string StartTimeField;
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitleField;
+        [global::System.NonSerializedAttribute()]
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler;
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -954,6 +960,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1020,6 +1027,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1100,6 +1108,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1152,6 +1161,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1204,6 +1214,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1256,6 +1267,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1308,6 +1320,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1388,6 +1401,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1440,6 +1454,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1492,6 +1507,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1544,6 +1560,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1610,6 +1627,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1676,6 +1694,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1742,6 +1761,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1808,6 +1828,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1860,6 +1881,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1926,6 +1948,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -1992,6 +2015,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2044,6 +2068,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2096,6 +2121,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2148,6 +2174,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2214,6 +2241,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2294,6 +2322,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2360,6 +2389,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
@@ -2426,6 +2456,7 @@ namespace ZensaVia.TelnoFen {
                 }
             }
         }
+        [field: global::System.NonSerializedAttribute()]
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         protected void RaisePropertyChanged(string propertyName) {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;

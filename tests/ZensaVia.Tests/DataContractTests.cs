@@ -22,6 +22,13 @@ namespace ZensaVia.Tests {
             header.Title = name;
             contact.MobPhn = null;
             Assert.Equal(new[] { "ContactName", "Title" }, raised);
+#if NETFRAMEWORK
+            var binary = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            var stream = new MemoryStream();
+            binary.Serialize(stream, new object[] { contact, header });
+            stream.Position = 0;
+            Assert.Equal("Alice", ((MeetingHdr)((object[])binary.Deserialize(stream))[1]).Title);
+#endif
 
             const string ns = "http://schemas.datacontract.org/2004/07/DALTETECClientModuleDll.DTO";
             var xml = "<Contact xmlns=\"" + ns + "\"><ContactID>C1</ContactID><Nickname>Al</Nickname></Contact>";
