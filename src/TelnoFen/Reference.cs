@@ -136,31 +136,31 @@ namespace ZensaVia.TelnoFen {
             add {
                 // The add and remove accessors never take a lock. Concurrent subscribers may race,
                 // and the compare-and-swap loop below makes each change atomic against the others.
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
                     // Lock-free subscribe: the new delegate list is built from a snapshot and
                     // published only if the field still holds that snapshot. If another thread
                     // changed the field in the meantime, CompareExchange returns the newer list,
                     // the loop retries with it, and neither subscriber is lost.
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
                     // Delegate.Remove on a handler that was never added returns the list
                     // unchanged. The swap then succeeds with the same list, so a stray unsubscribe
                     // is a no-op rather than an error.
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
@@ -297,24 +297,24 @@ namespace ZensaVia.TelnoFen {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
@@ -393,24 +393,24 @@ namespace ZensaVia.TelnoFen {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
@@ -615,24 +615,24 @@ namespace ZensaVia.TelnoFen {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
@@ -729,24 +729,24 @@ namespace ZensaVia.TelnoFen {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
@@ -888,24 +888,24 @@ namespace ZensaVia.TelnoFen {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler1 = this.PropertyChangedEventHandler;
-                global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler2;
+                global::System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEventHandler;
+                global::System.ComponentModel.PropertyChangedEventHandler snapshot;
                 do {
-                    PropertyChangedEventHandler2 = PropertyChangedEventHandler1;
-                    global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedEventHandler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(PropertyChangedEventHandler2, value)));
-                    PropertyChangedEventHandler1 = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, PropertyChangedEventHandler3, PropertyChangedEventHandler2);
+                    snapshot = current;
+                    global::System.ComponentModel.PropertyChangedEventHandler updated = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(snapshot, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEventHandler, updated, snapshot);
                 }
-                while ((object.ReferenceEquals(PropertyChangedEventHandler1, PropertyChangedEventHandler2) != true));
+                while ((object.ReferenceEquals(current, snapshot) != true));
             }
         }
         
